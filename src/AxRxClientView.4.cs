@@ -7,7 +7,7 @@ namespace AxRXCLIENTVIEWLib
 		/// class raises it, so whatever code forwards the viewer's notification must read that same
 		/// field. Renaming or sharing the field would silently disconnect subscribers.
 		/// </summary>
-		public event _DRxClientViewEvents_NewElementEventHandler NewElement
+		public event _DRxClientViewEvents_OpenUrlEventHandler OpenUrl
 		{
 			// The accessor is marked Synchronized, so adding and removing handlers lock on this
 			// instance. Two threads subscribing at once therefore cannot lose a delegate in the
@@ -19,14 +19,154 @@ namespace AxRXCLIENTVIEWLib
 				// Delegate combination produces a new multicast delegate, so this line is a
 				// read-modify-write of the field. That is why the accessor holds the instance
 				// lock.
-				l += value;
+				OnOpenUrl += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
 				// Removing a handler that was never added is a no-op for delegates, not an error.
 				// If the last handler is removed, the field becomes null.
-				l -= value;
+				OnOpenUrl -= value;
+			}
+		}
+		
+		public event System.EventHandler SetupComplete
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnSetupComplete += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnSetupComplete -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_FileActivateEventHandler FileActivate
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnFileActivate += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnFileActivate -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_FileCloseEventHandler FileCloseEvent
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnFileClose += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnFileClose -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_FileOpenEventHandler FileOpen
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnFileOpen += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnFileOpen -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_PickElementEventHandler PickElement
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnPickElement += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnPickElement -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_ProgressEventHandler Progress
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnProgress += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnProgress -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_RedlineFileOpenEventHandler RedlineFileOpen
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnRedlineFileOpen += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnRedlineFileOpen -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_RedlineFileSaveEventHandler RedlineFileSave
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnRedlineFileSave += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnRedlineFileSave -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_RedlineFileSavedEventHandler RedlineFileSaved
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnRedlineFileSaved += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnRedlineFileSaved -= value;
+			}
+		}
+		
+		public event _DRxClientViewEvents_NewElementEventHandler NewElement
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			add
+			{
+				OnNewElement += value;
+			}
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			remove
+			{
+				OnNewElement -= value;
 			}
 		}
 		
@@ -35,12 +175,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				m += value;
+				OnDeleteElement += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				m -= value;
+				OnDeleteElement -= value;
 			}
 		}
 		
@@ -49,12 +189,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				n += value;
+				OnChangeElement += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				n -= value;
+				OnChangeElement -= value;
 			}
 		}
 		
@@ -63,12 +203,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				o += value;
+				OnCustomButtonPushed += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				o -= value;
+				OnCustomButtonPushed -= value;
 			}
 		}
 		
@@ -77,12 +217,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				p += value;
+				OnReferenceFile += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				p -= value;
+				OnReferenceFile -= value;
 			}
 		}
 		
@@ -91,12 +231,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				q += value;
+				OnFontFile += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				q -= value;
+				OnFontFile -= value;
 			}
 		}
 		
@@ -105,12 +245,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				r += value;
+				OnBeforePrint += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				r -= value;
+				OnBeforePrint -= value;
 			}
 		}
 		
@@ -119,12 +259,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				s += value;
+				OnAfterPrint += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				s -= value;
+				OnAfterPrint -= value;
 			}
 		}
 		
@@ -137,12 +277,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				t += value;
+				OnClickEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				t -= value;
+				OnClickEvent -= value;
 			}
 		}
 		
@@ -155,12 +295,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				u += value;
+				OnDblClick += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				u -= value;
+				OnDblClick -= value;
 			}
 		}
 		
@@ -174,12 +314,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				v += value;
+				OnKeyDownEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				v -= value;
+				OnKeyDownEvent -= value;
 			}
 		}
 		
@@ -188,12 +328,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				w += value;
+				OnKeyPressEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				w -= value;
+				OnKeyPressEvent -= value;
 			}
 		}
 		
@@ -202,12 +342,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				z += value;
+				OnKeyUpEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				z -= value;
+				OnKeyUpEvent -= value;
 			}
 		}
 		
@@ -216,12 +356,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				aa += value;
+				OnMouseDownEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				aa -= value;
+				OnMouseDownEvent -= value;
 			}
 		}
 		
@@ -230,12 +370,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				ab += value;
+				OnMouseMoveEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				ab -= value;
+				OnMouseMoveEvent -= value;
 			}
 		}
 		
@@ -244,12 +384,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				ac += value;
+				OnMouseUpEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				ac -= value;
+				OnMouseUpEvent -= value;
 			}
 		}
 		
@@ -262,12 +402,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				ad += value;
+				OnReadyStateChange += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				ad -= value;
+				OnReadyStateChange -= value;
 			}
 		}
 		
@@ -276,12 +416,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				ae += value;
+				OnInitialize += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				ae -= value;
+				OnInitialize -= value;
 			}
 		}
 
@@ -294,12 +434,12 @@ namespace AxRXCLIENTVIEWLib
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				af += value;
+				OnLoadComplete += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				af -= value;
+				OnLoadComplete -= value;
 			}
 		}
 

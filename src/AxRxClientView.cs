@@ -32,35 +32,35 @@ namespace AxRXCLIENTVIEWLib
 		/// because those events carry no arguments; the rest use the delegate types declared for
 		/// the viewer's event interface, so their signatures follow that interface.
 		/// </summary>
-		private _DRxClientViewEvents_OpenUrlEventHandler OpenUrlEvent;
-		private EventHandler OnReadyEvent;
-		private _DRxClientViewEvents_FileActivateEventHandler FileActivateEvent;
-		private _DRxClientViewEvents_FileCloseEventHandler FileCloseEvent;
-		private _DRxClientViewEvents_FileOpenEventHandler FileOpenEvent;
-		private _DRxClientViewEvents_PickElementEventHandler PickElementEvent;
-		private _DRxClientViewEvents_ProgressEventHandler ProgressEvent;
-		private _DRxClientViewEvents_RedlineFileOpenEventHandler RedlineFileOpenEvent;
-		private _DRxClientViewEvents_RedlineFileSaveEventHandler RedlineFileSaveEvent;
-		private _DRxClientViewEvents_RedlineFileSavedEventHandler RedlineFileSavedEvent;
-		private _DRxClientViewEvents_NewElementEventHandler NewElementEvent;
-		private _DRxClientViewEvents_DeleteElementEventHandler DeleteElementEvent;
-		private _DRxClientViewEvents_ChangeElementEventHandler ChangeElementEvent;
-		private _DRxClientViewEvents_CustomButtonPushedEventHandler CustomButtonPushedEvent;
-		private _DRxClientViewEvents_ReferenceFileEventHandler ReferenceFileEvent;
-		private _DRxClientViewEvents_FontFileEventHandler FontFileEvent;
-		private _DRxClientViewEvents_BeforePrintEventHandler BeforePrintEvent;
-		private _DRxClientViewEvents_AfterPrintEventHandler AfterPrintEvent;
-		private EventHandler OnEnterEvent;
-		private EventHandler OnExitEvent;
-		private _DRxClientViewEvents_KeyDownEventHandler KeyDownEvent;
-		private _DRxClientViewEvents_KeyPressEventHandler KeyPressEvent;
-		private _DRxClientViewEvents_KeyUpEventHandler KeyUpEvent;
-		private _DRxClientViewEvents_MouseDownEventHandler MouseDownEvent;
-		private _DRxClientViewEvents_MouseMoveEventHandler MouseMoveEvent;
-		private _DRxClientViewEvents_MouseUpEventHandler MouseUpEvent;
+		private _DRxClientViewEvents_OpenUrlEventHandler OnOpenUrl;
+		private EventHandler OnSetupComplete;
+		private _DRxClientViewEvents_FileActivateEventHandler OnFileActivate;
+		private _DRxClientViewEvents_FileCloseEventHandler OnFileClose;
+		private _DRxClientViewEvents_FileOpenEventHandler OnFileOpen;
+		private _DRxClientViewEvents_PickElementEventHandler OnPickElement;
+		private _DRxClientViewEvents_ProgressEventHandler OnProgress;
+		private _DRxClientViewEvents_RedlineFileOpenEventHandler OnRedlineFileOpen;
+		private _DRxClientViewEvents_RedlineFileSaveEventHandler OnRedlineFileSave;
+		private _DRxClientViewEvents_RedlineFileSavedEventHandler OnRedlineFileSaved;
+		private _DRxClientViewEvents_NewElementEventHandler OnNewElement;
+		private _DRxClientViewEvents_DeleteElementEventHandler OnDeleteElement;
+		private _DRxClientViewEvents_ChangeElementEventHandler OnChangeElement;
+		private _DRxClientViewEvents_CustomButtonPushedEventHandler OnCustomButtonPushed;
+		private _DRxClientViewEvents_ReferenceFileEventHandler OnReferenceFile;
+		private _DRxClientViewEvents_FontFileEventHandler OnFontFile;
+		private _DRxClientViewEvents_BeforePrintEventHandler OnBeforePrint;
+		private _DRxClientViewEvents_AfterPrintEventHandler OnAfterPrint;
 		private EventHandler OnClickEvent;
-		private EventHandler OnDblClickEvent;
-		private _DRxClientViewEvents_LoadCompleteEventHandler LoadCompleteEvent;
+		private EventHandler OnDblClick;
+		private _DRxClientViewEvents_KeyDownEventHandler OnKeyDownEvent;
+		private _DRxClientViewEvents_KeyPressEventHandler OnKeyPressEvent;
+		private _DRxClientViewEvents_KeyUpEventHandler OnKeyUpEvent;
+		private _DRxClientViewEvents_MouseDownEventHandler OnMouseDownEvent;
+		private _DRxClientViewEvents_MouseMoveEventHandler OnMouseMoveEvent;
+		private _DRxClientViewEvents_MouseUpEventHandler OnMouseUpEvent;
+		private EventHandler OnReadyStateChange;
+		private EventHandler OnInitialize;
+		private _DRxClientViewEvents_LoadCompleteEventHandler OnLoadComplete;
 
 		/// <summary>
 		/// The CLSID passed to the base constructor must equal the one in the ClsidAttribute on the
