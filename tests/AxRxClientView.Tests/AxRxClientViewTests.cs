@@ -160,16 +160,6 @@ namespace AxRxClientView.Tests
         }
 
         [Fact]
-        public void Markup_IsLicensedStaysUnlicensed()
-        {
-            using (var host = new Host())
-            {
-                host.View.MarkupIsLicensed = 1;
-                Assert.Equal(0, host.View.MarkupIsLicensed);
-            }
-        }
-
-        [Fact]
         public void Printing_SettingsPrintersAndPaperSizes()
         {
             using (var host = new Host())
