@@ -306,6 +306,15 @@ namespace AxRXCLIENTVIEWLib {
         }
         
         /// <summary>
+        /// Once AxHost has torn the control down, ocx is let go, so a later call throws
+        /// InvalidActiveXStateException instead of reaching the released control.
+        /// </summary>
+        protected override void Dispose(bool disposing) {
+            base.Dispose(disposing);
+            this.ocx = null;
+        }
+        
+        /// <summary>
         /// Each Raise method checks for subscribers before invoking, so an event fired with no
         /// handler attached does nothing. Handlers run on the thread the control calls the sink on.
         /// </summary>

@@ -61,6 +61,7 @@ namespace AxRxClientView.Tests
             host.Dispose();
             Assert.Empty(viewer.Sinks);
             Assert.Equal(1, raised);
+            Assert.Equal("InvalidActiveXStateException", Record.Exception(() => host.View.Source = "late.dwg")?.GetType().Name);
         }
 
         [Fact]
