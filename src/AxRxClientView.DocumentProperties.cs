@@ -391,7 +391,7 @@ namespace AxRXCLIENTVIEWLib
                 // is not carried, so a half-transparent colour is stored as fully opaque and reads
                 // back with alpha 255. A system colour such as SystemColors.Window is stored as a
                 // reference to that system colour rather than its current RGB.
-                this.ocx.BackgroundColor = (uint)AxHost.GetOleColorFromColor(value);
+                this.ocx.BackgroundColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -554,9 +554,7 @@ namespace AxRXCLIENTVIEWLib
                 {
                     throw new AxHost.InvalidActiveXStateException("PrintMonochromeColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                // The cast to uint only fits the value to the control's declared parameter type.
-                // It does not change the bits of the packed colour.
-                this.ocx.PrintMonochromeColor = (uint)AxHost.GetOleColorFromColor(value);
+                this.ocx.PrintMonochromeColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -759,7 +757,7 @@ namespace AxRXCLIENTVIEWLib
                 }
                 // Conversion happens before the store, so an invalid colour fails here, before
                 // anything reaches the control.
-                this.ocx.WatermarkColor = (uint)AxHost.GetOleColorFromColor(value);
+                this.ocx.WatermarkColor = AxHost.GetOleColorFromColor(value);
             }
         }
 

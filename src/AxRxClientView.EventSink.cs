@@ -17,8 +17,7 @@ namespace AxRXCLIENTVIEWLib {
             }
             // index selects the file layer; the value is passed through unchecked, so range checks
             // are left to the control.
-            int retVal = this.ocx.get_FileLayerState(index);
-            return retVal;
+            return this.ocx.get_FileLayerState(index);
         }
 
         /// <summary>
@@ -40,8 +39,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ScreenToWorld", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ScreenToWorld(ref x, ref y);
-            return retVal;
+            return this.ocx.ScreenToWorld(ref x, ref y);
         }
 
         /// <summary>
@@ -51,16 +49,14 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WorldToScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.WorldToScreen(ref x, ref y);
-            return retVal;
+            return this.ocx.WorldToScreen(ref x, ref y);
         }
 
         public virtual string TextExtract(int page) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("TextExtract", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.TextExtract(page);
-            return retVal;
+            return this.ocx.TextExtract(page);
         }
 
         /// <summary>
@@ -71,16 +67,14 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ZoomToNativeCoordinates", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ZoomToNativeCoordinates(x1, y1, x2, y2);
-            return retVal;
+            return this.ocx.ZoomToNativeCoordinates(x1, y1, x2, y2);
         }
 
         public virtual int ZoomToCoordinates(int x1, int y1, int x2, int y2) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ZoomToCoordinates", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ZoomToCoordinates(x1, y1, x2, y2);
-            return retVal;
+            return this.ocx.ZoomToCoordinates(x1, y1, x2, y2);
         }
 
         /// <summary>
@@ -90,8 +84,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPenInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SetPenInfo(index, style, width, color);
-            return retVal;
+            return this.ocx.SetPenInfo(index, style, width, color);
         }
 
         /// <summary>
@@ -101,8 +94,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PenTableRestore", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PenTableRestore();
-            return retVal;
+            return this.ocx.PenTableRestore();
         }
 
         /// <summary>
@@ -112,10 +104,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PenWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's value is cast to double before being returned; the cast does nothing
-            // if the control already returns a double.
-            System.Double retVal = ((System.Double)(this.ocx.get_PenWidth(index)));
-            return retVal;
+            return this.ocx.get_PenWidth(index);
         }
 
         /// <summary>
@@ -135,8 +124,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PenStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_PenStyle(index);
-            return retVal;
+            return this.ocx.get_PenStyle(index);
         }
 
         /// <summary>
@@ -159,8 +147,7 @@ namespace AxRXCLIENTVIEWLib {
             // The control returns an OLE colour as an unsigned int; GetColorFromOleColor turns it
             // into a System.Drawing.Color. The setter takes the raw unsigned int, so values read
             // here must be converted back before being passed to set_PenColor.
-            System.UInt32 retVal = this.ocx.get_PenColor(index);
-            return AxHost.GetColorFromOleColor(retVal);
+            return AxHost.GetColorFromOleColor(this.ocx.get_PenColor(index));
         }
 
         /// <summary>
@@ -182,16 +169,14 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PenNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_PenNumber(index);
-            return retVal;
+            return this.ocx.get_PenNumber(index);
         }
 
         public virtual string get_PageName(int index) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_PageName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_PageName(index);
-            return retVal;
+            return this.ocx.get_PageName(index);
         }
 
         /// <summary>
@@ -201,8 +186,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MarkupRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupRefresh();
-            return retVal;
+            return this.ocx.MarkupRefresh();
         }
 
         /// <summary>
@@ -212,8 +196,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Zoom", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Zoom(zoomType);
-            return retVal;
+            return this.ocx.Zoom(zoomType);
         }
 
         /// <summary>
@@ -223,8 +206,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HideButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.HideButton(iD);
-            return retVal;
+            return this.ocx.HideButton(iD);
         }
 
         /// <summary>
@@ -234,8 +216,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsButtonVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.IsButtonVisible(iD);
-            return retVal;
+            return this.ocx.IsButtonVisible(iD);
         }
 
         /// <summary>
@@ -245,8 +226,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_MarkupElements", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElements(userIndex);
-            return retVal;
+            return this.ocx.get_MarkupElements(userIndex);
         }
 
         /// <summary>
@@ -256,8 +236,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MarkupUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupUndo();
-            return retVal;
+            return this.ocx.MarkupUndo();
         }
 
         /// <summary>
@@ -267,8 +246,7 @@ namespace AxRXCLIENTVIEWLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MarkupDefineLayer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupDefineLayer(layer, name, canToggleOnOff);
-            return retVal;
+            return this.ocx.MarkupDefineLayer(layer, name, canToggleOnOff);
         }
 
         protected override void CreateSink() {

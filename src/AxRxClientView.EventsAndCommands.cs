@@ -457,8 +457,7 @@ namespace AxRXCLIENTVIEWLib
 			}
 			// The component's result is returned as is. The wrapper neither interprets nor
 			// validates it, so callers must check the status code themselves.
-			int retVal = ocx.RemoveMenuItem(nRemoveID);
-			return retVal;
+			return ocx.RemoveMenuItem(nRemoveID);
 		}
 
 		public virtual int RemoveSubMenu(int lMainMenuIndex, int lSubMenuIndex)
@@ -467,8 +466,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"RemoveSubMenu", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.RemoveSubMenu(lMainMenuIndex, lSubMenuIndex);
-			return retVal;
+			return ocx.RemoveSubMenu(lMainMenuIndex, lSubMenuIndex);
 		}
 
 		public virtual int MarkupAddStamp(string stampText, int includeDate, int includeTime, int includeUser, int fillBackGround)
@@ -477,8 +475,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupAddStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.MarkupAddStamp(stampText, includeDate, includeTime, includeUser, fillBackGround);
-			return retVal;
+			return ocx.MarkupAddStamp(stampText, includeDate, includeTime, includeUser, fillBackGround);
 		}
 
 		/// <summary>
@@ -491,8 +488,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"OpenStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.OpenStream(stream, docName);
-			return retVal;
+			return ocx.OpenStream(stream, docName);
 		}
 
 		/// <summary>
@@ -506,8 +502,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_NamedViewName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_NamedViewName(index);
-			return retVal;
+			return ocx.get_NamedViewName(index);
 		}
 
 		/// <summary>
@@ -520,8 +515,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SelectNamedView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SelectNamedView(namedView);
-			return retVal;
+			return ocx.SelectNamedView(namedView);
 		}
 
 		public virtual int SelectNamedViewIndex(int namedViewIx)
@@ -530,8 +524,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SelectNamedViewIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SelectNamedViewIndex(namedViewIx);
-			return retVal;
+			return ocx.SelectNamedViewIndex(namedViewIx);
 		}
 
 		/// <summary>
@@ -557,8 +550,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupDefineLayerEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.MarkupDefineLayerEx(layer, name, canToggleOnOff, layerColor);
-			return retVal;
+			return ocx.MarkupDefineLayerEx(layer, name, canToggleOnOff, layerColor);
 		}
 
 		/// <summary>
@@ -571,8 +563,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_ShowPane", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_ShowPane(paneID);
-			return retVal;
+			return ocx.get_ShowPane(paneID);
 		}
 
 		/// <summary>
@@ -594,8 +585,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"CreateOverlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.CreateOverlay(compare);
-			return retVal;
+			return ocx.CreateOverlay(compare);
 		}
 
 		public virtual int CompareFiles(string fileOne, string fileTwo)
@@ -604,8 +594,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"CompareFiles", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.CompareFiles(fileOne, fileTwo);
-			return retVal;
+			return ocx.CompareFiles(fileOne, fileTwo);
 		}
 
 		/// <summary>
@@ -618,8 +607,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SearchText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SearchText(sText, lPage, bMatchCase, bMatchWord);
-			return retVal;
+			return ocx.SearchText(sText, lPage, bMatchCase, bMatchWord);
 		}
 
 		/// <summary>
@@ -632,8 +620,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SearchNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SearchNext();
-			return retVal;
+			return ocx.SearchNext();
 		}
 
 		public virtual int Redraw()
@@ -642,8 +629,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"Redraw", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.Redraw();
-			return retVal;
+			return ocx.Redraw();
 		}
 
 		public virtual int OptionsDialog()
@@ -652,8 +638,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"OptionsDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.OptionsDialog();
-			return retVal;
+			return ocx.OptionsDialog();
 		}
 
 		public virtual int FileLayerRestore()
@@ -662,8 +647,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FileLayerRestore", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FileLayerRestore();
-			return retVal;
+			return ocx.FileLayerRestore();
 		}
 
 		public virtual int AboutDialog()
@@ -672,8 +656,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"AboutDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.AboutDialog();
-			return retVal;
+			return ocx.AboutDialog();
 		}
 
 		public virtual int AddCustomToolbar(string szName, int lPlacement)
@@ -682,8 +665,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"AddCustomToolbar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.AddCustomToolbar(szName, lPlacement);
-			return retVal;
+			return ocx.AddCustomToolbar(szName, lPlacement);
 		}
 
 		public virtual int AddCustomToolbarButton(int toolbarID, string tooltip, string bitmapFileName, int buttonID)
@@ -692,8 +674,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"AddCustomToolbarButton", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.AddCustomToolbarButton(toolbarID, tooltip, bitmapFileName, buttonID);
-			return retVal;
+			return ocx.AddCustomToolbarButton(toolbarID, tooltip, bitmapFileName, buttonID);
 		}
 
 		public virtual int get_FilterEnable(string filterName)
@@ -702,8 +683,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_FilterEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_FilterEnable(filterName);
-			return retVal;
+			return ocx.get_FilterEnable(filterName);
 		}
 
 		/// <summary>
@@ -726,8 +706,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_FilterExtension", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_FilterExtension(filterName);
-			return retVal;
+			return ocx.get_FilterExtension(filterName);
 		}
 
 		public virtual void set_FilterExtension(string filterName, string param0)
@@ -745,8 +724,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_FilterPriority", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_FilterPriority(filterName);
-			return retVal;
+			return ocx.get_FilterPriority(filterName);
 		}
 
 		public virtual void set_FilterPriority(string filterName, int param0)
@@ -764,8 +742,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_FilterNameIx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_FilterNameIx(index);
-			return retVal;
+			return ocx.get_FilterNameIx(index);
 		}
 
 		public virtual string get_FilterFormatIx(int index)
@@ -774,8 +751,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_FilterFormatIx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_FilterFormatIx(index);
-			return retVal;
+			return ocx.get_FilterFormatIx(index);
 		}
 
 		public virtual int SetupLocalEngine()
@@ -784,8 +760,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetupLocalEngine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SetupLocalEngine();
-			return retVal;
+			return ocx.SetupLocalEngine();
 		}
 
 		/// <summary>
@@ -798,8 +773,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_SavePreviewPNG", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_SavePreviewPNG(width, height);
-			return retVal;
+			return ocx.get_SavePreviewPNG(width, height);
 		}
 
 		/// <summary>
@@ -812,8 +786,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_PaperWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal = ocx.get_PaperWidth(paperIndex);
-			return retVal;
+			return ocx.get_PaperWidth(paperIndex);
 		}
 
 		public virtual double get_PaperHeight(int paperIndex)
@@ -822,8 +795,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_PaperHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal = ocx.get_PaperHeight(paperIndex);
-			return retVal;
+			return ocx.get_PaperHeight(paperIndex);
 		}
 
 		public virtual string get_GetPaperName(int paperIndex)
@@ -832,8 +804,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_GetPaperName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_GetPaperName(paperIndex);
-			return retVal;
+			return ocx.get_GetPaperName(paperIndex);
 		}
 
 		/// <summary>
@@ -846,8 +817,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_ScreenToWorldX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_ScreenToWorldX(x, y);
-			return retVal;
+			return ocx.get_ScreenToWorldX(x, y);
 		}
 
 		public virtual int get_ScreenToWorldY(int x, int y)
@@ -856,8 +826,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_ScreenToWorldY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_ScreenToWorldY(x, y);
-			return retVal;
+			return ocx.get_ScreenToWorldY(x, y);
 		}
 
 		public virtual int MarkupSelectElement(int handle)
@@ -866,8 +835,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupSelectElement", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.MarkupSelectElement(handle);
-			return retVal;
+			return ocx.MarkupSelectElement(handle);
 		}
 
 		/// <summary>
@@ -879,8 +847,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"PrintLocalDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short retVal = ocx.PrintLocalDocument(localFileName);
-			return retVal;
+			return ocx.PrintLocalDocument(localFileName);
 		}
 
 		public virtual int LoadPenTable(string fileName)
@@ -889,8 +856,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"LoadPenTable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.LoadPenTable(fileName);
-			return retVal;
+			return ocx.LoadPenTable(fileName);
 		}
 
 		public virtual void ResetPrinterSettings()
@@ -908,8 +874,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupImportFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.MarkupImportFile(markupFile);
-			return retVal;
+			return ocx.MarkupImportFile(markupFile);
 		}
 
 		/// <summary>
@@ -922,8 +887,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetPaperSizeInch", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SetPaperSizeInch(paperWidth, paperHeight);
-			return retVal;
+			return ocx.SetPaperSizeInch(paperWidth, paperHeight);
 		}
 
 		public virtual string get_PaperBinName(int index)
@@ -932,8 +896,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_PaperBinName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_PaperBinName(index);
-			return retVal;
+			return ocx.get_PaperBinName(index);
 		}
 
 		/// <summary>
@@ -946,8 +909,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetFilterStringValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SetFilterStringValue(setting, data);
-			return retVal;
+			return ocx.SetFilterStringValue(setting, data);
 		}
 
 		public virtual int SetFilterLongValue(RXCLIENTVIEWLib.enumStringSettings setting, int data)
@@ -956,8 +918,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetFilterLongValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SetFilterLongValue(setting, data);
-			return retVal;
+			return ocx.SetFilterLongValue(setting, data);
 		}
 
 		public virtual int FileInfoDialog()
@@ -966,8 +927,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FileInfoDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FileInfoDialog();
-			return retVal;
+			return ocx.FileInfoDialog();
 		}
 
 		public virtual int get_ShowCommandBar(RXCLIENTVIEWLib.enumCommandBars commandBarType)
@@ -976,8 +936,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_ShowCommandBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_ShowCommandBar(commandBarType);
-			return retVal;
+			return ocx.get_ShowCommandBar(commandBarType);
 		}
 
 		public virtual void set_ShowCommandBar(RXCLIENTVIEWLib.enumCommandBars commandBarType, int param0)
@@ -995,8 +954,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SetMouseActionType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SetMouseActionType(mainType, subType, alternative);
-			return retVal;
+			return ocx.SetMouseActionType(mainType, subType, alternative);
 		}
 		/// <summary>
 		/// Markup elements are identified by an int handle throughout, both here and in the X1, Y1,
@@ -1008,8 +966,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_MarkupElementSubType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_MarkupElementSubType(handle);
-			return retVal;
+			return ocx.get_MarkupElementSubType(handle);
 		}
 
 		public virtual void set_MarkupElementSubType(int handle, int param0)
@@ -1031,8 +988,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FileCloseActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FileCloseActive();
-			return retVal;
+			return ocx.FileCloseActive();
 		}
 
 		public virtual int FileClose(string name)
@@ -1041,8 +997,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FileClose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FileClose(name);
-			return retVal;
+			return ocx.FileClose(name);
 		}
 
 		public virtual int FileCloseIndex(int index)
@@ -1051,8 +1006,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FileCloseIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FileCloseIndex(index);
-			return retVal;
+			return ocx.FileCloseIndex(index);
 		}
 
 		public virtual string get_MarkupElementXmlData(int handle)
@@ -1061,8 +1015,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_MarkupElementXmlData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_MarkupElementXmlData(handle);
-			return retVal;
+			return ocx.get_MarkupElementXmlData(handle);
 		}
 
 		public virtual int MarkupSaveXML(string fileName)
@@ -1071,8 +1024,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupSaveXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.MarkupSaveXML(fileName);
-			return retVal;
+			return ocx.MarkupSaveXML(fileName);
 		}
 
 		/// <summary>
@@ -1085,8 +1037,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"MarkupCreateElementFromXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.MarkupCreateElementFromXML(xML);
-			return retVal;
+			return ocx.MarkupCreateElementFromXML(xML);
 		}
 
 		/// <summary>
@@ -1100,8 +1051,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_MarkupElementX1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_MarkupElementX1(handle);
-			return retVal;
+			return ocx.get_MarkupElementX1(handle);
 		}
 
 		public virtual int get_MarkupElementY1(int handle)
@@ -1110,8 +1060,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_MarkupElementY1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_MarkupElementY1(handle);
-			return retVal;
+			return ocx.get_MarkupElementY1(handle);
 		}
 
 		public virtual int get_MarkupElementX2(int handle)
@@ -1120,8 +1069,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_MarkupElementX2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_MarkupElementX2(handle);
-			return retVal;
+			return ocx.get_MarkupElementX2(handle);
 		}
 
 		public virtual int get_MarkupElementY2(int handle)
@@ -1130,8 +1078,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"get_MarkupElementY2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.get_MarkupElementY2(handle);
-			return retVal;
+			return ocx.get_MarkupElementY2(handle);
 		}
 
 		public virtual int OverlayDialog()
@@ -1140,8 +1087,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"OverlayDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.OverlayDialog();
-			return retVal;
+			return ocx.OverlayDialog();
 		}
 
 		public virtual int SaveAsDialog()
@@ -1150,8 +1096,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"SaveAsDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.SaveAsDialog();
-			return retVal;
+			return ocx.SaveAsDialog();
 		}
 
 		public virtual int FileOpenDialog()
@@ -1160,8 +1105,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FileOpenDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FileOpenDialog();
-			return retVal;
+			return ocx.FileOpenDialog();
 		}
 
 		public virtual int FilterInfoDialog()
@@ -1170,8 +1114,7 @@ namespace AxRXCLIENTVIEWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(@"FilterInfoDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.FilterInfoDialog();
-			return retVal;
+			return ocx.FilterInfoDialog();
 		}
 	}
 }

@@ -24,8 +24,7 @@ namespace AxRXCLIENTVIEWLib
                 // property has no direct C# property form here.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementCustomData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupElementCustomData(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementCustomData(handle);
         }
         
         /// <summary>
@@ -47,37 +46,28 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FirstEntityByLayer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_FirstEntityByLayer(entityMask, layerName);
-            return retVal;
+            return this.ocx.get_FirstEntityByLayer(entityMask, layerName);
         }
         
         public virtual double get_EntityArea(int position) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_EntityArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast to double is an identity conversion when the interface already returns
-            // double, so it changes no value. It only pins the declared return type of the
-            // wrapper.
-            double retVal = ((double)(this.ocx.get_EntityArea(position)));
-            return retVal;
+            return this.ocx.get_EntityArea(position);
         }
         
         public virtual string get_EntityHandle(int position) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_EntityHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_EntityHandle(position);
-            return retVal;
+            return this.ocx.get_EntityHandle(position);
         }
         
         public virtual double get_EntityPerimeter(int position) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_EntityPerimeter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This is the same identity cast as for entity area, so the perimeter value passes
-            // through unchanged.
-            double retVal = ((double)(this.ocx.get_EntityPerimeter(position)));
-            return retVal;
+            return this.ocx.get_EntityPerimeter(position);
         }
         
         /// <summary>
@@ -88,8 +78,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TextInsideEntity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_TextInsideEntity(position, layerName);
-            return retVal;
+            return this.ocx.get_TextInsideEntity(position, layerName);
         }
         
         /// <summary>
@@ -100,16 +89,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_SpecifiedServerBusy", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_SpecifiedServerBusy(serverUrl);
-            return retVal;
+            return this.ocx.get_SpecifiedServerBusy(serverUrl);
         }
         
         public virtual string get_MarkupExportFormatName(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupExportFormatName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupExportFormatName(index);
-            return retVal;
+            return this.ocx.get_MarkupExportFormatName(index);
         }
         
         /// <summary>
@@ -121,8 +108,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupExport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupExport(fileName, format);
-            return retVal;
+            return this.ocx.MarkupExport(fileName, format);
         }
         
         /// <summary>
@@ -132,16 +118,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupAttachCaption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupAttachCaption(handle, caption);
-            return retVal;
+            return this.ocx.MarkupAttachCaption(handle, caption);
         }
         
         public virtual string get_MarkupElementFontName(int handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupElementFontName(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontName(handle);
         }
         
         /// <summary>
@@ -164,8 +148,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementFontHeight(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontHeight(handle);
         }
         
         public virtual void set_MarkupElementFontHeight(int handle, int param0){
@@ -179,8 +162,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontWeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementFontWeight(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontWeight(handle);
         }
         
         public virtual void set_MarkupElementFontWeight(int handle, int param0){
@@ -194,8 +176,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontItalic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementFontItalic(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontItalic(handle);
         }
         
         public virtual void set_MarkupElementFontItalic(int handle, int param0){
@@ -209,8 +190,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementFontUnderline(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontUnderline(handle);
         }
         
         public virtual void set_MarkupElementFontUnderline(int handle, int param0){
@@ -224,8 +204,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontCharset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementFontCharset(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontCharset(handle);
         }
         
         public virtual void set_MarkupElementFontCharset(int handle, int param0){
@@ -239,8 +218,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementFontPitch", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementFontPitch(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementFontPitch(handle);
         }
         
         public virtual void set_MarkupElementFontPitch(int handle, int param0){
@@ -259,8 +237,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupFontName(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontName(fontType);
         }
         
         public virtual void set_MarkupFontName(RXCLIENTVIEWLib.enumFontTypes fontType, string param0){
@@ -278,8 +255,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupFontHeight(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontHeight(fontType);
         }
         
         public virtual void set_MarkupFontHeight(int fontType, int param0){
@@ -293,8 +269,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontWeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupFontWeight(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontWeight(fontType);
         }
         
         public virtual void set_MarkupFontWeight(int fontType, int param0){
@@ -308,8 +283,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontItalic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupFontItalic(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontItalic(fontType);
         }
         
         public virtual void set_MarkupFontItalic(int fontType, int param0){
@@ -323,8 +297,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontUnderline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupFontUnderline(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontUnderline(fontType);
         }
         
         public virtual void set_MarkupFontUnderline(int fontType, int param0){
@@ -338,8 +311,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontCharset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupFontCharset(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontCharset(fontType);
         }
         
         public virtual void set_MarkupFontCharset(int fontType, int param0){
@@ -353,8 +325,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupFontPitch", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupFontPitch(fontType);
-            return retVal;
+            return this.ocx.get_MarkupFontPitch(fontType);
         }
         
         public virtual void set_MarkupFontPitch(int fontType, int param0){
@@ -372,8 +343,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPaperSizeMM", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SetPaperSizeMM(paperWidth, paperHeight);
-            return retVal;
+            return this.ocx.SetPaperSizeMM(paperWidth, paperHeight);
         }
         
         /// <summary>
@@ -384,8 +354,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupSave", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupSave();
-            return retVal;
+            return this.ocx.MarkupSave();
         }
         
         /// <summary>
@@ -396,8 +365,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupLayerDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupLayerDialog();
-            return retVal;
+            return this.ocx.MarkupLayerDialog();
         }
         
         /// <summary>
@@ -408,8 +376,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupUserDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupUserDialog();
-            return retVal;
+            return this.ocx.MarkupUserDialog();
         }
         
         /// <summary>
@@ -420,8 +387,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupPreferences", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupPreferences();
-            return retVal;
+            return this.ocx.MarkupPreferences();
         }
         
         /// <summary>
@@ -432,16 +398,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LoadedFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_LoadedFileName(index);
-            return retVal;
+            return this.ocx.get_LoadedFileName(index);
         }
         
         public virtual string get_RecentFileName(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_RecentFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_RecentFileName(index);
-            return retVal;
+            return this.ocx.get_RecentFileName(index);
         }
         
         /// <summary>
@@ -456,8 +420,7 @@ namespace AxRXCLIENTVIEWLib
             }
             // The refs pass directly through to the interface call, so whatever the control writes
             // lands in the caller's variables with no copying in between.
-            int retVal = this.ocx.WorldToOriginal(ref x, ref y, ref precision, ref unit);
-            return retVal;
+            return this.ocx.WorldToOriginal(ref x, ref y, ref precision, ref unit);
         }
         
         public virtual System.Drawing.Color get_MarkupElementColor(int handle) {
@@ -468,8 +431,7 @@ namespace AxRXCLIENTVIEWLib
             // GetColorFromOleColor turns it into a System.Drawing.Color so callers never deal with
             // the packed form. A system-colour OLE value comes back as the matching known system
             // Color, not as fixed RGB numbers.
-            uint color = this.ocx.get_MarkupElementColor(handle);
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(((uint)(color)));
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.get_MarkupElementColor(handle));
         }
         
         /// <summary>
@@ -493,26 +455,21 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupDeleteElement", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupDeleteElement(handle);
-            return retVal;
+            return this.ocx.MarkupDeleteElement(handle);
         }
         
         public virtual double get_MarkupElementLength(int handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This identity cast keeps the double length value unchanged.
-            double retVal = ((double)(this.ocx.get_MarkupElementLength(handle)));
-            return retVal;
+            return this.ocx.get_MarkupElementLength(handle);
         }
         
         public virtual double get_MarkupElementArea(int handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This identity cast keeps the double area value unchanged.
-            double retVal = ((double)(this.ocx.get_MarkupElementArea(handle)));
-            return retVal;
+            return this.ocx.get_MarkupElementArea(handle);
         }
         
         /// <summary>
@@ -524,16 +481,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementHandleIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementHandleIndex(user, index);
-            return retVal;
+            return this.ocx.get_MarkupElementHandleIndex(user, index);
         }
         
         public virtual string get_MarkupElementText(int handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupElementText(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementText(handle);
         }
         
         /// <summary>
@@ -544,8 +499,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupPushElement", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupPushElement(handle, back);
-            return retVal;
+            return this.ocx.MarkupPushElement(handle, back);
         }
         
         /// <summary>
@@ -556,8 +510,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintDocument();
-            return retVal;
+            return this.ocx.PrintDocument();
         }
         
         /// <summary>
@@ -567,8 +520,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PrinterName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_PrinterName(index);
-            return retVal;
+            return this.ocx.get_PrinterName(index);
         }
         
         /// <summary>
@@ -579,8 +531,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SelectPrinter(printerName);
-            return retVal;
+            return this.ocx.SelectPrinter(printerName);
         }
         
         /// <summary>
@@ -591,16 +542,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SetUserScale(multiplier, divisor);
-            return retVal;
+            return this.ocx.SetUserScale(multiplier, divisor);
         }
         
         public virtual int get_MarkupElementLayer(int handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementLayer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementLayer(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementLayer(handle);
         }
         
         /// <summary>
@@ -619,9 +568,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This identity cast keeps the double width value unchanged.
-            double retVal = ((double)(this.ocx.get_MarkupElementWidth(handle)));
-            return retVal;
+            return this.ocx.get_MarkupElementWidth(handle);
         }
         
         /// <summary>
@@ -639,8 +586,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementMarker", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementMarker(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementMarker(handle);
         }
         
         public virtual void set_MarkupElementMarker(int handle, int param0){
@@ -654,8 +600,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementStyle(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementStyle(handle);
         }
         
         public virtual void set_MarkupElementStyle(int handle, int param0){
@@ -672,8 +617,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementRotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementRotation(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementRotation(handle);
         }
         
         public virtual void set_MarkupElementRotation(int handle, int param0){
@@ -690,16 +634,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementType(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementType(handle);
         }
         
         public virtual int get_MarkupElementAlternative(int handle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupElementAlternative", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupElementAlternative(handle);
-            return retVal;
+            return this.ocx.get_MarkupElementAlternative(handle);
         }
         
         public virtual void set_MarkupElementAlternative(int handle, int param0){
@@ -713,8 +655,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupLayerState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupLayerState(layer);
-            return retVal;
+            return this.ocx.get_MarkupLayerState(layer);
         }
         
         /// <summary>
@@ -732,8 +673,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupLayerName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupLayerName(layer);
-            return retVal;
+            return this.ocx.get_MarkupLayerName(layer);
         }
         
         public virtual void set_MarkupLayerName(int layer, string param0){
@@ -747,8 +687,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupUserState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_MarkupUserState(userIndex);
-            return retVal;
+            return this.ocx.get_MarkupUserState(userIndex);
         }
         
         /// <summary>
@@ -766,16 +705,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupUserName(userIndex);
-            return retVal;
+            return this.ocx.get_MarkupUserName(userIndex);
         }
         
         public virtual string get_MarkupUserFile(int userIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupUserFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupUserFile(userIndex);
-            return retVal;
+            return this.ocx.get_MarkupUserFile(userIndex);
         }
         
         /// <summary>
@@ -786,8 +723,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MarkupUserDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_MarkupUserDate(userIndex);
-            return retVal;
+            return this.ocx.get_MarkupUserDate(userIndex);
         }
         
         /// <summary>
@@ -798,16 +734,14 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MarkupDeleteUser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MarkupDeleteUser(userName);
-            return retVal;
+            return this.ocx.MarkupDeleteUser(userName);
         }
         
         public virtual string get_LayoutName(int index) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayoutName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_LayoutName(index);
-            return retVal;
+            return this.ocx.get_LayoutName(index);
         }
         
         /// <summary>
@@ -818,8 +752,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_LayoutPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.get_LayoutPages(index);
-            return retVal;
+            return this.ocx.get_LayoutPages(index);
         }
         
         /// <summary>
@@ -830,8 +763,7 @@ namespace AxRXCLIENTVIEWLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FileLayerName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.get_FileLayerName(index);
-            return retVal;
+            return this.ocx.get_FileLayerName(index);
         }
         
         public virtual System.Drawing.Color get_FileLayerColor(int index) {
@@ -840,8 +772,7 @@ namespace AxRXCLIENTVIEWLib
             }
             // This is the same OLE-to-Color conversion as for markup element colours, so a
             // system-colour value maps to a known system Color.
-            uint color = this.ocx.get_FileLayerColor(index);
-            return System.Windows.Forms.AxHost.GetColorFromOleColor(((uint)(color)));
+            return System.Windows.Forms.AxHost.GetColorFromOleColor(this.ocx.get_FileLayerColor(index));
         }
         #endregion
     }
