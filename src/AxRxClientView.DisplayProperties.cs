@@ -168,7 +168,7 @@ namespace AxRXCLIENTVIEWLib
         /// FlipY and FlipX are int rather than bool because that is the type the control's
         /// interface uses. Any nonzero value is passed along as given.
         /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(130)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0x82)]
         public virtual int FlipY
         {
             get
